@@ -15,6 +15,7 @@ using Com.Baidu.Mapapi.Search.Route;
 using Xamarin.Forms;
 using CN.Jpush.Android.Api;
 
+[assembly: Xamarin.Forms.Dependency(typeof(TelneLor.Droid.BaiduMapCommonUtils))]
 namespace TelneLor.Droid
 {
     /// <summary>

@@ -3,6 +3,7 @@ using Com.Umeng.FB;
 using System.Collections.Generic;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(TelneLor.Droid.CommonUmengUtils_Android))]
 namespace TelneLor.Droid
 {
     public class CommonUmengUtils_Android : CommonUmengUtils

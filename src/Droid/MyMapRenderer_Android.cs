@@ -479,7 +479,7 @@ namespace TelneLor.Droid
                                     // n is passed as the marker index. The click handler sends the
                                     // marker's ZIndex, so a click is expected to map back to a
                                     // list position.
-                                    _poiOverlayManager.SelectWeather (res.WeatherCode, item.Latitude, item.Longitude, item.WSName, n);
+                                    _poiOverlayManager.SelectWeather (res.WEATHERCODE, item.Latitude, item.Longitude, item.WSName, n);
 
                                 }
                                 n++;

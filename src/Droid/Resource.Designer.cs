@@ -1783,6 +1783,9 @@ namespace TelneLor.Droid {
 			// aapt resource value: 0x7f030027
 			public const int loadingprogress = 2130903079;
 			
+			// aapt resource value: 0x7f030049
+			public const int MapCalloutView = 2130903113;
+			
 			// aapt resource value: 0x7f030028
 			public const int month = 2130903080;
 			

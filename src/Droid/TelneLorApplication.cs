@@ -13,6 +13,7 @@ using Android.Locations;
 using Android.Net;
 using Xamarin.Forms;
 using Android.Widget;
+using Application = Android.App.Application;
 
 namespace TelneLor.Droid
 {

@@ -1,4 +1,4 @@
-namespace TelneLor.TelneLorService {
+namespace TelneLor.Droid.NXLoalWcfService {
     
     
     /// <remarks/>
