@@ -43,7 +43,7 @@ namespace TelneLor.Tests
             lock (baiduMap.Overlays) return baiduMap.Overlays.OfType<T>().ToList();
         }
 
-        public static void Pump(Func<bool> until) => Assert.True(MainLooper.Pump(until), "the app did not get there in time");
+        public static void Pump(Func<bool> until) => Assert.True(MainLooper.Pump(until, 20000), "the app did not get there in time");
 
         private bool _finished;
 

@@ -69,7 +69,7 @@ namespace Android.OS
 {
     public class Bundle : Java.Lang.Object { }
 
-    public enum BuildVersionCodes { Kitkat = 19, Lollipop = 21, M = 23 }
+    public enum BuildVersionCodes { Kitkat = 19, M = 23 }
 
     public static class Build
     {
@@ -82,8 +82,8 @@ namespace Android.OS
 
 namespace Android.Content.PM
 {
-    public enum ScreenOrientation { Unspecified, Portrait, Landscape }
-    public enum LaunchMode { Multiple, SingleTop, SingleTask, SingleInstance }
+    public enum ScreenOrientation { Unspecified, Portrait }
+    public enum LaunchMode { Multiple, SingleTop }
     [Flags] public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
 }
 

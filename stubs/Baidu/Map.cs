@@ -60,7 +60,6 @@ namespace Com.Baidu.Mapapi.Map
         {
             private readonly MapStatus _status = new MapStatus();
             public Builder Target(LatLng target) { _status.Target = target; return this; }
-            public Builder Zoom(float zoom) { _status.Zoom = zoom; return this; }
             public MapStatus Build() { return _status; }
         }
     }
@@ -110,7 +109,7 @@ namespace Com.Baidu.Mapapi.Map
 
     public class MyLocationConfigeration : Java.Lang.Object
     {
-        public enum LocationMode { Normal, Following, Compass }
+        public enum LocationMode { Normal }
 
         public MyLocationConfigeration(LocationMode mode, bool enableDirection, BitmapDescriptor customMarker) { Mode = mode; }
         public LocationMode Mode { get; }

@@ -57,10 +57,9 @@ namespace NXAppService
                 Console.Error.WriteLine("usage: mono NXAppService.exe URL DATAFILE   (URL like http://localhost:8733/NXAppService)");
                 Environment.Exit(2);
             }
-            var host = Open(args[0], args[1]);
-            Console.WriteLine("NX app service stand-in listening at " + args[0] + "; end standard input to stop.");
-            while (Console.In.ReadLine() != null) { }
-            host.Close();
+            Open(args[0], args[1]);
+            Console.WriteLine("NX app service stand-in listening at " + args[0] + "; stop it with Ctrl+C.");
+            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }
 
         private static bool OnDay(DateTime time, string curdate) { return time.ToString("yyyyMMdd") == curdate; }
