@@ -91,7 +91,6 @@ namespace Android.Webkit
 {
     public class WebView : Android.Views.View
     {
-        public static bool ContentsDebuggingEnabled { get; private set; }
-        public static void SetWebContentsDebuggingEnabled(bool enabled) { ContentsDebuggingEnabled = enabled; }
+        public static void SetWebContentsDebuggingEnabled(bool enabled) { }
     }
 }

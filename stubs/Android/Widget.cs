@@ -52,8 +52,7 @@ namespace Android.Views
     public class View : Java.Lang.Object
     {
         public ViewStates Visibility { get; set; }
-        public Android.Graphics.Color BackgroundColor { get; private set; }
-        public void SetBackgroundColor(Android.Graphics.Color color) { BackgroundColor = color; }
+        public void SetBackgroundColor(Android.Graphics.Color color) { }
     }
 
     public class ViewGroup : View { }
@@ -76,8 +75,6 @@ namespace Android.Graphics
 {
     public struct Color
     {
-        public Color(int argb) { ToArgb = argb; }
-        public int ToArgb { get; }
-        public static Color Black => new Color(unchecked((int)0xFF000000));
+        public static Color Black => new Color();
     }
 }

@@ -32,9 +32,7 @@ namespace Com.Baidu.Location
         private static readonly List<LocationClient> Started = new List<LocationClient>();
         private readonly List<IBDLocationListener> _listeners = new List<IBDLocationListener>();
 
-        public LocationClient(Context context, LocationClientOption option) { LocOption = option; }
-
-        public LocationClientOption LocOption { get; }
+        public LocationClient(Context context, LocationClientOption option) { }
         public bool IsStarted { get; private set; }
 
         public void RegisterLocationListener(IBDLocationListener listener) { _listeners.Add(listener); }

@@ -87,9 +87,8 @@ namespace Com.Baidu.Mapapi.Map
     public class BaiduMapOptions : Java.Lang.Object
     {
         internal MapStatus Status = new MapStatus();
-        internal bool ZoomControls = true;
         public BaiduMapOptions MapStatus(MapStatus status) { Status = status; return this; }
-        public BaiduMapOptions ZoomControlsEnabled(bool enabled) { ZoomControls = enabled; return this; }
+        public BaiduMapOptions ZoomControlsEnabled(bool enabled) { return this; }
     }
 
     public class MapView : Android.Views.View
@@ -97,11 +96,9 @@ namespace Com.Baidu.Mapapi.Map
         public MapView(Context context, BaiduMapOptions options)
         {
             Map = new BaiduMap { MapStatus = options.Status };
-            ZoomControlsEnabled = options.ZoomControls;
         }
 
         public BaiduMap Map { get; }
-        public bool ZoomControlsEnabled { get; }
         public bool IsPaused { get; private set; }
         public void OnPause() { IsPaused = true; }
         public void OnResume() { IsPaused = false; }
@@ -111,8 +108,7 @@ namespace Com.Baidu.Mapapi.Map
     {
         public enum LocationMode { Normal }
 
-        public MyLocationConfigeration(LocationMode mode, bool enableDirection, BitmapDescriptor customMarker) { Mode = mode; }
-        public LocationMode Mode { get; }
+        public MyLocationConfigeration(LocationMode mode, bool enableDirection, BitmapDescriptor customMarker) { }
     }
 
     public class MyLocationData : Java.Lang.Object
@@ -137,8 +133,7 @@ namespace Com.Baidu.Mapapi.Map
     {
         internal BitmapDescriptor(int resourceId) { ResourceId = resourceId; }
         public int ResourceId { get; }
-        public bool IsRecycled { get; private set; }
-        public void Recycle() { IsRecycled = true; }
+        public void Recycle() { }
     }
 
     public static class BitmapDescriptorFactory
@@ -207,21 +202,17 @@ namespace Com.Baidu.Mapapi.Map
         public bool TrafficEnabled { get; set; }
         public bool MyLocationEnabled { get; set; }
         public MyLocationData LocationData { get; private set; }
-        public MyLocationConfigeration LocationConfigeration { get; private set; }
-        public IOnMyLocationClickListener MyLocationClickListener { get; private set; }
-        public IOnMapClickListener MapClickListener { get; private set; }
-        public bool InfoWindowShown { get; private set; }
 
         public event EventHandler<MarkerClickEventArgs> MarkerClick;
 
         public void SetMyLocationData(MyLocationData data) { LocationData = data; }
-        public void SetMyLocationConfigeration(MyLocationConfigeration configeration) { LocationConfigeration = configeration; }
-        public void SetOnMyLocationClickListener(IOnMyLocationClickListener listener) { MyLocationClickListener = listener; }
-        public void SetOnMapClickListener(IOnMapClickListener listener) { MapClickListener = listener; }
+        public void SetMyLocationConfigeration(MyLocationConfigeration configeration) { }
+        public void SetOnMyLocationClickListener(IOnMyLocationClickListener listener) { }
+        public void SetOnMapClickListener(IOnMapClickListener listener) { }
         public void SetOnMarkerClickListener(IOnMarkerClickListener listener) { _markerClickListener = listener; }
         public void AnimateMapStatus(MapStatusUpdate update) { MapStatus = update.Apply(MapStatus); }
         public void SetMapStatus(MapStatusUpdate update) { MapStatus = update.Apply(MapStatus); }
-        public void HideInfoWindow() { InfoWindowShown = false; }
+        public void HideInfoWindow() { }
 
         public Overlay AddOverlay(OverlayOptions options)
         {

@@ -52,7 +52,6 @@ namespace Com.Baidu.Mapapi.Search.Poi
         public IList<CityInfo> SuggestCityList { get; set; } = new List<CityInfo>();
         public int TotalPageNum { get; set; }
         public int CurrentPageNum { get; set; }
-        public int TotalPoiNum { get; set; }
     }
 
     public class PoiDetailResult : SearchResult
@@ -154,7 +153,6 @@ namespace Com.Baidu.Mapapi.Search.Poi
             return new PoiResult
             {
                 AllPoi = slice,
-                TotalPoiNum = pois.Count,
                 TotalPageNum = (pois.Count + capacity - 1) / capacity,
                 CurrentPageNum = page
             };

@@ -8,14 +8,7 @@ namespace SQLite.Net
 {
     public class SQLiteConnectionString
     {
-        public SQLiteConnectionString(string databasePath, bool storeDateTimeAsTicks)
-        {
-            DatabasePath = databasePath;
-            StoreDateTimeAsTicks = storeDateTimeAsTicks;
-        }
-
-        public string DatabasePath { get; }
-        public bool StoreDateTimeAsTicks { get; }
+        public SQLiteConnectionString(string databasePath, bool storeDateTimeAsTicks) { }
     }
 }
 
