@@ -166,15 +166,30 @@ namespace TelneLor.Tests
         }
 
         [Fact]
-        public void LocateEndsWithoutCityWhenTheFirstFixHasAZeroCoordinate()
+        public void LocateSkipsAFixWithAZeroCoordinateAndTakesTheNext()
         {
             using (var run = Launch())
             {
                 Maps.startlocate();
                 LocationClient.GiveFix(new BDLocation { Latitude = 0, Longitude = 106.2320 });
+                Assert.True(run.Application.mLocClient.IsStarted);
                 LocationClient.GiveFix(new BDLocation { Latitude = 38.4880, Longitude = 106.2320 });
-                MainLooper.Pump();
-                Assert.DoesNotContain("UserCity", _messages);
+                Assert.False(run.Application.mLocClient.IsStarted);
+                AppRun.Pump(() => _messages.Contains("UserCity"));
+            }
+        }
+
+        [Fact]
+        public void SearchesLackingCityKeywordOrUidToastOrLogTheSdkError()
+        {
+            using (Launch())
+            {
+                Assert.False(Maps.poiSearchWithKeyWord("加油站", null, 10, 0));
+                Assert.False(Maps.poiSearchWithLocation(null, new MyLatLng(38.4870, 106.2310), 0, 2000));
+                Maps.startPoiDetailSearch(null);
+                Assert.Contains("城市内Poi检索失败,option's city and keyword can not be null", Toast.Shown);
+                Assert.Contains("周边Poi检索失败,option's location and keyword can not be null", Toast.Shown);
+                Assert.Contains("D/poi详情检索失败: option's uid can not be null", Android.Util.Log.Lines);
             }
         }
 

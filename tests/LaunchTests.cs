@@ -43,5 +43,16 @@ namespace TelneLor.Tests
                 Launcher.Finish(second);
             }
         }
+
+        [Fact]
+        public void WebViewDebuggingIsOnOnlyInADebuggableBuild()
+        {
+            using (new AppRun()) Assert.True(Android.Webkit.WebView.DebuggingEnabled);
+            Launcher.Reset();
+            DeviceState.AppDebuggable = false;
+            var application = Launcher.StartApplication<TelneLorApplication>();
+            Launcher.Finish(Launcher.StartActivity<MainActivity>(application));
+            Assert.False(Android.Webkit.WebView.DebuggingEnabled);
+        }
     }
 }

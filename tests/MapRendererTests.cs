@@ -181,6 +181,7 @@ namespace TelneLor.Tests
                 MessagingCenter.Send(Sender, "GetPoiResult", Pois(12));
                 AppRun.Pump(() => map.MapPoiSearchResult != null && selected.Count == 1);
 
+                Assert.Null(Acr.UserDialogs.UserDialogs.LoadingTitle);
                 Assert.Equal(0, selected[0]);
                 var result = map.MapPoiSearchResult;
                 Assert.Equal(3, result.TotalPageNum);
@@ -264,7 +265,9 @@ namespace TelneLor.Tests
             {
                 var poiMap = AppRun.Map(PoiTab);
                 var routeMap = AppRun.Map(RouteTab);
+                var view = AppRun.Renderer(poiMap).Control;
                 run.Finish();
+                Assert.True(view.IsDestroyed);
                 MessagingCenter.Send(Sender, "GetPoiResult", Pois(3));
                 MessagingCenter.Send(Sender, "GetRouteResult", Route(1000, 60, null));
                 MainLooper.Pump(() => false, 300);

@@ -91,6 +91,14 @@ namespace TelneLor.Tests
 
                     AppRun.Pump(() => { AppRun.BaiduMapOf(map).TapMarker(markers[1]); return clicks.Count > 0; });
                     Assert.Equal(2, clicks[0]);
+
+                    clicks.Clear();
+                    AppRun.Tab(WeatherTab).SendDisappearing();
+                    AppRun.Tab(WeatherTab).SendAppearing();
+                    AppRun.Pump(() => UserDialogs.Shown.Count(line => line == "loading hidden") == 2);
+                    MainLooper.Pump(() => false, 300);
+                    AppRun.BaiduMapOf(map).TapMarker(AppRun.Overlays<Marker>(map).Last());
+                    Assert.Equal(new object[] { 4 }, clicks);
                 }
             }
             finally { MessagingCenter.Unsubscribe<MyMap, object>(this, "cityweather_click"); }

@@ -26,6 +26,7 @@ namespace TelneLor.Droid
     {
         private PoiSearch _poiSearch;
         private RoutePlanSearch _drivingPlanSearch;
+        private IProgressDialog _routeLoading;
         public BaiduMapCommonUtils()
         {
             _poiSearch = PoiSearch.NewInstance();
@@ -36,6 +37,11 @@ namespace TelneLor.Droid
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                _poiSearch.Destroy();
+                _drivingPlanSearch.Destroy();
+            }
             base.Dispose(disposing);
         }
 
@@ -48,9 +54,8 @@ namespace TelneLor.Droid
             }
             catch (Java.Lang.Exception e)
             {
-                // The Java exception's inner exception may be null, in which case this log line
-                // itself throws.
-                Log.Debug("poi详情检索失败", e.InnerException.Message);
+                // A Java exception usually has no inner exception; its own message is logged then.
+                Log.Debug("poi详情检索失败", (e.InnerException ?? e).Message);
             }
         }
 
@@ -62,7 +67,7 @@ namespace TelneLor.Droid
             }
             catch (Java.Lang.Exception e)
             {
-                Toast.MakeText(Xamarin.Forms.Forms.Context, "城市内Poi检索失败," + e.InnerException.Message, ToastLength.Short).Show();
+                Toast.MakeText(Xamarin.Forms.Forms.Context, "城市内Poi检索失败," + (e.InnerException ?? e).Message, ToastLength.Short).Show();
                 return false;
             }
         }
@@ -75,7 +80,7 @@ namespace TelneLor.Droid
             }
             catch (Java.Lang.Exception e)
             {
-                Toast.MakeText(Xamarin.Forms.Forms.Context, "周边Poi检索失败," + e.InnerException.Message, ToastLength.Short).Show();
+                Toast.MakeText(Xamarin.Forms.Forms.Context, "周边Poi检索失败," + (e.InnerException ?? e).Message, ToastLength.Short).Show();
                 return false;
             }
         }
@@ -83,14 +88,19 @@ namespace TelneLor.Droid
         {
             try
             {
-                // The loading dialog stays up until OnGetDrivingRouteResult hides it.
-                UserDialogs.Instance.Loading("正在查询路线");
+                // The loading dialog stays up until OnGetDrivingRouteResult hides it, or until the
+                // search fails to start.
+                _routeLoading = UserDialogs.Instance.Loading("正在查询路线");
                 DrivingRoutePlanOption drivingoption = new DrivingRoutePlanOption().From(PlanNode.WithLocation(new LatLng(start.Latitude, start.Longitude))).To(PlanNode.WithLocation(new LatLng(end.Latitude, end.Longitude)));
 
-                return _drivingPlanSearch.DrivingSearch(drivingoption);
+                bool isstarted = _drivingPlanSearch.DrivingSearch(drivingoption);
+                if (!isstarted)
+                    _routeLoading.Hide();
+                return isstarted;
             }
             catch (Java.Lang.Exception e)
             {
+                _routeLoading?.Hide();
                 Toast.MakeText(Xamarin.Forms.Forms.Context, "路径规划失败," + e.InnerException, ToastLength.Short).Show();
                 return false;
             }
@@ -132,14 +142,13 @@ namespace TelneLor.Droid
 #pragma warning disable CS0618 // 类型或成员已过时
             MessagingCenter.Subscribe<TelneLorApplication.MyLocationListener, BDLocation>(this, "LocateUpdate", (sender, loc) =>
              {
-                 // Unsubscribing first means only one fix is handled, even if that fix is later
-                 // rejected as zero.
-                 MessagingCenter.Unsubscribe<TelneLorApplication.MyLocationListener, BDLocation>(this, "LocateUpdate");
                  var p0 = loc;
-                 // A zero latitude or longitude is treated as no fix; since the subscription is
-                 // already gone, no later fix is processed.
+                 // A zero latitude or longitude is treated as no fix; the subscription stays for
+                 // the next fix.
                  if (p0.Latitude == 0 || p0.Longitude == 0)
                      return;
+                 // Unsubscribing here means only the first usable fix is handled.
+                 MessagingCenter.Unsubscribe<TelneLorApplication.MyLocationListener, BDLocation>(this, "LocateUpdate");
 
                  userlocate.Stop();
                  try
@@ -157,7 +166,7 @@ namespace TelneLor.Droid
         }
 
         /// <summary>
-        /// Uses a new geocoder per call and sends the city name as "UserCity".
+        /// Uses a new geocoder per call, destroyed once it answers, and sends the city name as "UserCity".
         /// </summary>
         public void ReverseGeoCode(LatLng latlng)
         {
@@ -169,6 +178,7 @@ namespace TelneLor.Droid
                 // this line would be missed.
                 geo.GetReverseGeoCodeResult += (sender1, e) =>
                 {
+                    geo.Destroy();
                     if (e.P0.AddressDetail == null)
                         return;
                     MessagingCenter.Send<BaiduMapInterface, string>(this, "UserCity", e.P0.AddressDetail.City);
@@ -222,7 +232,7 @@ namespace TelneLor.Droid
         {
             // Hides the dialog shown by routePlanDrivingSearch, whether the search succeeded or
             // failed.
-            UserDialogs.Instance.Loading().Hide();
+            _routeLoading?.Hide();
             if (p0 == null || p0.Error != SearchResult.ERRORNO.NoError)
             {
                 Toast.MakeText(Xamarin.Forms.Forms.Context, "抱歉，未找到结果", ToastLength.Short).Show();

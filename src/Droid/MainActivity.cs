@@ -42,8 +42,9 @@ namespace TelneLor.Droid
             base.OnCreate(bundle);
 
             #region WebView的调试支持
-            // SetWebContentsDebuggingEnabled exists only from KitKat onward.
-            if (Build.VERSION.SdkInt >= BuildVersionCodes.Kitkat)
+            // SetWebContentsDebuggingEnabled exists only from KitKat onward; debugging is for
+            // debuggable builds only.
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Kitkat && ApplicationInfo.Flags.HasFlag(ApplicationInfoFlags.Debuggable))
             {
                 Android.Webkit.WebView.SetWebContentsDebuggingEnabled(true);
             }

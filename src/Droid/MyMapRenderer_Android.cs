@@ -53,6 +53,7 @@ namespace TelneLor.Droid
 
         LocationClient sharedLocationClient; //baidu位置变量基类       
         private bool  isFirLoc;
+        EventHandler<BaiduMap.MarkerClickEventArgs> _weatherMarkerClick;
 
 
         /// <summary>
@@ -100,7 +101,9 @@ namespace TelneLor.Droid
             Xamarin.Forms.MessagingCenter.Unsubscribe<BaiduMapInterface, PoiResult>(this, "GetPoiResult");
             Xamarin.Forms.MessagingCenter.Unsubscribe<GISWeatherViewModel>(this, "loadCityWeatherInfo");
 
-          
+            // The native map is released with the renderer.
+            if (disposing)
+                mMapView?.OnDestroy();
 
             base.Dispose(disposing);
         }
@@ -257,9 +260,10 @@ namespace TelneLor.Droid
 
                 // Reverse geocoding runs once for each first fix, and again after every
                 // LocateUserPostion request, because that request resets isFirLoc. Each run
-                // creates a new GeoCoder and handler.
+                // destroys the previous GeoCoder and creates a new one with its handler.
                 if (isFirLoc)
                 {
+                    _geoCoder?.Destroy();
                     _geoCoder = GeoCoder.NewInstance();
                     _geoCoder.GetReverseGeoCodeResult += async (sender1, e1) =>
                     {
@@ -314,7 +318,7 @@ namespace TelneLor.Droid
 
                 Xamarin.Forms.MessagingCenter.Subscribe<BaiduMapInterface, DrivingRouteResult>(this, "GetRouteResult", async (obj, arg) =>
                 {
-                    UserDialogs.Instance.Loading("正在加载路径图");
+                    var loading = UserDialogs.Instance.Loading("正在加载路径图");
                     await Task.Run(() =>
                    {
                        // _drivingRouteOverLayer is non-null only after an earlier route was drawn.
@@ -393,7 +397,7 @@ namespace TelneLor.Droid
                         Element.RouteSummary = string.Format("全程共{0:F2}千米，大约需要{1}", distance, durDesc);
                         Element.HasRouteResult = true;
                     }
-                    UserDialogs.Instance.Loading().Hide();
+                    loading.Hide();
 
 
 
@@ -405,7 +409,7 @@ namespace TelneLor.Droid
                 Xamarin.Forms.MessagingCenter.Subscribe<BaiduMapInterface, PoiResult>(this, "GetPoiResult", async (sender, arg) =>
                 {
                     var result = arg;
-                    UserDialogs.Instance.Loading("正在加载兴趣点");
+                    var loading = UserDialogs.Instance.Loading("正在加载兴趣点");
                     await Task.Run(() =>
                     {
                         // The same clear-before-redraw rule as the route case applies here. The
@@ -429,7 +433,7 @@ namespace TelneLor.Droid
 
                     });
 
-                    UserDialogs.Instance.Loading().Hide();
+                    loading.Hide();
                     var tResult = new MyPoiSearchResult();
                     tResult.TotalPageNum = result.TotalPageNum;
                     tResult.CurrentPageNum = result.CurrentPageNum;
@@ -470,6 +474,7 @@ namespace TelneLor.Droid
 
                     Task.Run (async () => {
                         UserDialogs.Instance.ShowLoading ("加载城市气象数据...");
+                        _poiOverlayManager?.RemoveFromMap ();
                         _poiOverlayManager = new PoiOverlayManager (mBaiduMap, null);
                         int n = 0;
                         try {
@@ -490,18 +495,21 @@ namespace TelneLor.Droid
                             _poiOverlayManager.AddToMap ();
                             _poiOverlayManager.ZoomToSpan ();
                         } catch (Exception ex) {
-                            Toast.MakeText (Xamarin.Forms.Forms.Context, "获取失败", ToastLength.Short).Show ();
+                            // A toast needs the main thread; this runs on a worker.
+                            Device.BeginInvokeOnMainThread (() => Toast.MakeText (Xamarin.Forms.Forms.Context, "获取失败", ToastLength.Short).Show ());
                         }
                         UserDialogs.Instance.HideLoading ();
 
-                        // The click handler is attached after loading. Each loadCityWeatherInfo
-                        // message adds another handler, so repeated loads send repeated click
-                        // messages.
-                        mBaiduMap.MarkerClick += (sender, e1) => {
+                        // The click handler is attached after loading. The handler of an earlier
+                        // loadCityWeatherInfo message is removed first, so a tap sends one click
+                        // message.
+                        mBaiduMap.MarkerClick -= _weatherMarkerClick;
+                        _weatherMarkerClick = (sender, e1) => {
                             if (Element != null) {
                                 Xamarin.Forms.MessagingCenter.Send<MyMap, Object> (Element, "cityweather_click", e1.P0.ZIndex);
                             }
                         };
+                        mBaiduMap.MarkerClick += _weatherMarkerClick;
 
                     });
                 });

@@ -34,7 +34,7 @@ namespace TelneLor.Droid
             }
             catch (System.Exception e)
             {
-                Log.Debug("callout加载失败", e.InnerException.Message);
+                Log.Debug("callout加载失败", (e.InnerException ?? e).Message);
             }
         }
 

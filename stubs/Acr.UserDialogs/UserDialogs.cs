@@ -1,5 +1,6 @@
 // Stand-in for Acr.UserDialogs: a confirm is answered by the tap the host sets (cancel unless set); loading
-// indicators and toasts are recorded and printed.
+// indicators and toasts are recorded and printed. Each Loading call shows a new dialog that only its own Hide hides;
+// ShowLoading and HideLoading share one.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -29,15 +30,19 @@ namespace Acr.UserDialogs
         public static bool ConfirmAnswer;
         /// <summary>Each dialog, loading text and toast shown, in order.</summary>
         public static readonly List<string> Shown = new List<string>();
-        /// <summary>The loading indicator's text while it shows, else null.</summary>
-        public static string LoadingTitle { get; private set; }
+        private static readonly List<HostProgress> Showing = new List<HostProgress>();
+        private static HostProgress _shared;
+
+        /// <summary>The newest loading dialog's text while one shows, else null.</summary>
+        public static string LoadingTitle { get { lock (Showing) return Showing.Count == 0 ? null : Showing[Showing.Count - 1].Title; } }
 
         public static void Init(Func<Activity> getTopActivity) { Instance = new HostDialogs(); }
 
         internal static void Reset()
         {
             ConfirmAnswer = false;
-            LoadingTitle = null;
+            lock (Showing) Showing.Clear();
+            _shared = null;
             lock (Shown) Shown.Clear();
         }
 
@@ -47,7 +52,7 @@ namespace Acr.UserDialogs
             Console.WriteLine("[Dialog] " + line);
         }
 
-        private class HostDialogs : IUserDialogs, IProgressDialog
+        private class HostDialogs : IUserDialogs
         {
             public Task<bool> ConfirmAsync(string message, string title, string okText, string cancelText)
             {
@@ -55,28 +60,42 @@ namespace Acr.UserDialogs
                 return Task.FromResult(ConfirmAnswer);
             }
 
-            public IProgressDialog Loading(string title)
-            {
-                if (title != null) ShowLoading(title);
-                return this;
-            }
+            public IProgressDialog Loading(string title) { return new HostProgress(title); }
 
             public void ShowLoading(string title)
             {
-                LoadingTitle = title ?? "";
-                Record("loading: " + title);
+                if (_shared == null) _shared = new HostProgress(title);
+                else _shared.Title = title ?? "";
             }
 
             public void HideLoading()
             {
-                LoadingTitle = null;
-                Record("loading hidden");
+                _shared?.Hide();
+                _shared = null;
             }
 
             public void InfoToast(string title, string description, int timeoutMillis) { Record("info: " + title); }
+        }
 
-            public void Hide() { HideLoading(); }
-            public void Dispose() { HideLoading(); }
+        private class HostProgress : IProgressDialog
+        {
+            public string Title;
+
+            public HostProgress(string title)
+            {
+                Title = title ?? "";
+                lock (Showing) Showing.Add(this);
+                Record("loading: " + title);
+            }
+
+            public void Hide()
+            {
+                bool shown;
+                lock (Showing) shown = Showing.Remove(this);
+                if (shown) Record("loading hidden");
+            }
+
+            public void Dispose() { Hide(); }
         }
     }
 }

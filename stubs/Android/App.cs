@@ -85,12 +85,20 @@ namespace Android.Content.PM
     public enum ScreenOrientation { Unspecified, Portrait }
     public enum LaunchMode { Multiple, SingleTop }
     [Flags] public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
+    [Flags] public enum ApplicationInfoFlags { Debuggable = 0x2 }
+
+    public class ApplicationInfo : Java.Lang.Object
+    {
+        public ApplicationInfoFlags Flags { get; set; }
+    }
 }
 
 namespace Android.Webkit
 {
     public class WebView : Android.Views.View
     {
-        public static void SetWebContentsDebuggingEnabled(bool enabled) { }
+        /// <summary>Whether web contents can be inspected over USB.</summary>
+        public static bool DebuggingEnabled;
+        public static void SetWebContentsDebuggingEnabled(bool enabled) { DebuggingEnabled = enabled; }
     }
 }

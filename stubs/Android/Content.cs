@@ -17,6 +17,9 @@ namespace Android.Content
         /// <summary>Every intent that an activity was started with, in order.</summary>
         public static readonly List<Intent> StartedActivities = new List<Intent>();
 
+        /// <summary>The installed app's flags, as the host's device state reports them.</summary>
+        public Android.Content.PM.ApplicationInfo ApplicationInfo => new Android.Content.PM.ApplicationInfo { Flags = DeviceState.AppDebuggable ? Android.Content.PM.ApplicationInfoFlags.Debuggable : 0 };
+
         public object GetSystemService(string name)
         {
             switch (name)

@@ -12,6 +12,8 @@ namespace AndroidHost
     /// <summary>The main thread's queue. Posted work runs when the host pumps it; awaits made while it pumps resume here.</summary>
     public static class MainLooper
     {
+        /// <summary>The thread that started the application: the only one with a looper.</summary>
+        public static Thread MainThread { get; internal set; }
         private static readonly Queue<Action> Queue = new Queue<Action>();
         private static readonly LooperContext Context = new LooperContext();
 
@@ -58,12 +60,14 @@ namespace AndroidHost
         public static bool NetworkProviderEnabled = true;
         public static bool GpsProviderEnabled = true;
         public static NetworkInfo ActiveNetwork = new NetworkInfo(true);
+        /// <summary>Whether the installed app is a debuggable build, as a Debug build is.</summary>
+        public static bool AppDebuggable = true;
         /// <summary>Intent actions for which the device has no activity.</summary>
         public static readonly HashSet<string> MissingActivities = new HashSet<string>();
 
         internal static void Reset()
         {
-            NetworkProviderEnabled = GpsProviderEnabled = true;
+            NetworkProviderEnabled = GpsProviderEnabled = AppDebuggable = true;
             ActiveNetwork = new NetworkInfo(true);
             MissingActivities.Clear();
         }
@@ -81,6 +85,7 @@ namespace AndroidHost
             Android.Widget.Toast.Shown.Clear();
             Android.Util.Log.Lines.Clear();
             Acr.UserDialogs.UserDialogs.Reset();
+            Android.Webkit.WebView.DebuggingEnabled = false;
             Com.Baidu.Location.LocationClient.Reset();
             Com.Baidu.Mapapi.Search.Core.SearchData.Reset();
             Com.Baidu.Mapapi.Navi.BaiduMapNavigation.WebOpened.Clear();
@@ -90,6 +95,7 @@ namespace AndroidHost
 
         public static TApplication StartApplication<TApplication>() where TApplication : Application
         {
+            MainLooper.MainThread = Thread.CurrentThread;
             var app = (TApplication)Activator.CreateInstance(typeof(TApplication), IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             Console.WriteLine("[Host] application " + typeof(TApplication).Name + " created");
             app.OnCreate();

@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Android's Android.Widget, Android.Util, Android.Views and Android.Graphics: toasts and log
-// lines are printed and kept so that a run or a test can read them; views keep their state.
+// lines are printed and kept so that a run or a test can read them; views keep their state. As on Android, a toast
+// can only be made on a thread with a looper, here the main thread.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -16,7 +17,12 @@ namespace Android.Widget
 
         private Toast(string text) { _text = text; }
 
-        public static Toast MakeText(Context context, string text, ToastLength duration) { return new Toast(text); }
+        public static Toast MakeText(Context context, string text, ToastLength duration)
+        {
+            if (System.Threading.Thread.CurrentThread != AndroidHost.MainLooper.MainThread)
+                throw new Java.Lang.Exception("Can't toast on a thread that has not called Looper.prepare()");
+            return new Toast(text);
+        }
 
         public void Show()
         {

@@ -102,6 +102,8 @@ namespace Com.Baidu.Mapapi.Map
         public bool IsPaused { get; private set; }
         public void OnPause() { IsPaused = true; }
         public void OnResume() { IsPaused = false; }
+        public bool IsDestroyed { get; private set; }
+        public void OnDestroy() { IsDestroyed = true; }
     }
 
     public class MyLocationConfigeration : Java.Lang.Object

@@ -1,5 +1,6 @@
 // Stand-in for the Baidu search SDK (Com.Baidu.Mapapi.Search.*): POI, geocoder and driving-route searches that answer
 // later, through the main-thread queue, computed from the request and from the POIs and places the host lists in SearchData.
+// A request that lacks what it searches by throws a Java exception; a destroyed search answers nothing.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -102,10 +103,12 @@ namespace Com.Baidu.Mapapi.Search.Poi
         public static PoiSearch NewInstance() { return new PoiSearch(); }
 
         public void SetOnGetPoiSearchResultListener(IOnGetPoiSearchResultListener listener) { _listener = listener; }
+        public void Destroy() { _listener = null; }
 
         /// <summary>POIs whose name has the keyword, in the city, one page; only other cities' matches give AmbiguousKeyword with those cities.</summary>
         public bool SearchInCity(PoiCitySearchOption option)
         {
+            Require(option.CityName != null && option.KeywordText != null, "city and keyword");
             var matches = Matching(option.KeywordText);
             var inCity = matches.Where(p => p.City == option.CityName).ToList();
             PoiResult result;
@@ -124,6 +127,7 @@ namespace Com.Baidu.Mapapi.Search.Poi
         /// <summary>POIs whose name has the keyword within the radius of the location, one page of ten.</summary>
         public bool SearchNearby(PoiNearbySearchOption option)
         {
+            Require(option.Centre != null && option.KeywordText != null, "location and keyword");
             var near = Matching(option.KeywordText).Where(p => DistanceUtil.GetDistance(option.Centre, p.Location) <= option.RadiusMetres).ToList();
             var result = Page(near, option.Page, 10);
             Answer(() => _listener?.OnGetPoiResult(result));
@@ -132,12 +136,18 @@ namespace Com.Baidu.Mapapi.Search.Poi
 
         public bool SearchPoiDetail(PoiDetailSearchOption option)
         {
+            Require(option.Uid != null, "uid");
             var poi = SearchData.Pois.FirstOrDefault(p => p.Uid != null && p.Uid == option.Uid);
             var result = poi == null
                 ? new PoiDetailResult { Error = SearchResult.ERRORNO.ResultNotFound }
                 : new PoiDetailResult { Name = poi.Name, Uid = poi.Uid, Address = poi.Address, Location = poi.Location };
             Answer(() => _listener?.OnGetPoiDetailResult(result));
             return true;
+        }
+
+        private static void Require(bool given, string what)
+        {
+            if (!given) throw new Java.Lang.Exception("option's " + what + " can not be null");
         }
 
         private static List<PoiInfo> Matching(string keyword)
@@ -229,6 +239,13 @@ namespace Com.Baidu.Mapapi.Search.Geocode
 
         public void SetOnGetGeoCodeResultListener(IOnGetGeoCoderResultListener listener) { _listener = listener; }
 
+        public void Destroy()
+        {
+            _listener = null;
+            GetGeoCodeResult = null;
+            GetReverseGeoCodeResult = null;
+        }
+
         /// <summary>The first place whose address has the asked address (and city).</summary>
         public bool Geocode(GeoCodeOption option)
         {
@@ -316,6 +333,7 @@ namespace Com.Baidu.Mapapi.Search.Route
         public static RoutePlanSearch NewInstance() { return new RoutePlanSearch(); }
 
         public void SetOnGetRoutePlanResultListener(IOnGetRoutePlanResultListener listener) { _listener = listener; }
+        public void Destroy() { _listener = null; }
 
         /// <summary>One straight line from start to end; start and end closer than a metre give StEnTooNear.</summary>
         public bool DrivingSearch(DrivingRoutePlanOption option)
