@@ -33,64 +33,64 @@ namespace TelneLor.Droid
 		public EventHandler<EventArgs> PoiSelectWeather;
 
 		private IList<OverlayOptions> _overlayOptions;
-		BitmapDescriptor bdNormalA = BitmapDescriptorFactory.FromResource (2130837696);
-		BitmapDescriptor bdNormalB = BitmapDescriptorFactory.FromResource (2130837698);
-		BitmapDescriptor bdNormalC = BitmapDescriptorFactory.FromResource (2130837699);
-		BitmapDescriptor bdNormalD = BitmapDescriptorFactory.FromResource (2130837700);
-		BitmapDescriptor bdNormalE = BitmapDescriptorFactory.FromResource (2130837701);
-		BitmapDescriptor bdNormalF = BitmapDescriptorFactory.FromResource (2130837702);
-		BitmapDescriptor bdNormalG = BitmapDescriptorFactory.FromResource (2130837703);
-		BitmapDescriptor bdNormalH = BitmapDescriptorFactory.FromResource (2130837704);
-		BitmapDescriptor bdNormalI = BitmapDescriptorFactory.FromResource (2130837705);
-		BitmapDescriptor bdNormalJ = BitmapDescriptorFactory.FromResource (2130837697);
+		BitmapDescriptor bdNormalA = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks1);
+		BitmapDescriptor bdNormalB = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks2);
+		BitmapDescriptor bdNormalC = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks3);
+		BitmapDescriptor bdNormalD = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks4);
+		BitmapDescriptor bdNormalE = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks5);
+		BitmapDescriptor bdNormalF = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks6);
+		BitmapDescriptor bdNormalG = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks7);
+		BitmapDescriptor bdNormalH = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks8);
+		BitmapDescriptor bdNormalI = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks9);
+		BitmapDescriptor bdNormalJ = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_marks10);
 
-		BitmapDescriptor bdSelectedA = BitmapDescriptorFactory.FromResource (2130837686);
-		BitmapDescriptor bdSelectedB = BitmapDescriptorFactory.FromResource (2130837688);
-		BitmapDescriptor bdSelectedC = BitmapDescriptorFactory.FromResource (2130837689);
-		BitmapDescriptor bdSelectedD = BitmapDescriptorFactory.FromResource (2130837690);
-		BitmapDescriptor bdSelectedE = BitmapDescriptorFactory.FromResource (2130837691);
-		BitmapDescriptor bdSelectedF = BitmapDescriptorFactory.FromResource (2130837692);
-		BitmapDescriptor bdSelectedG = BitmapDescriptorFactory.FromResource (2130837693);
-		BitmapDescriptor bdSelectedH = BitmapDescriptorFactory.FromResource (2130837694);
-		BitmapDescriptor bdSelectedI = BitmapDescriptorFactory.FromResource (2130837695);
-		BitmapDescriptor bdSelectedJ = BitmapDescriptorFactory.FromResource (2130837687);
+		BitmapDescriptor bdSelectedA = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark1);
+		BitmapDescriptor bdSelectedB = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark2);
+		BitmapDescriptor bdSelectedC = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark3);
+		BitmapDescriptor bdSelectedD = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark4);
+		BitmapDescriptor bdSelectedE = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark5);
+		BitmapDescriptor bdSelectedF = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark6);
+		BitmapDescriptor bdSelectedG = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark7);
+		BitmapDescriptor bdSelectedH = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark8);
+		BitmapDescriptor bdSelectedI = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark9);
+		BitmapDescriptor bdSelectedJ = BitmapDescriptorFactory.FromResource (Resource.Drawable.icon_mark10);
 
 		/// <summary>
 		/// Weather icons, indexed directly by the numeric weather code passed to SelectWeather.
 		/// </summary>
 		BitmapDescriptor[] bdw = new BitmapDescriptor[]{
-			BitmapDescriptorFactory.FromResource(2130837504),
-			BitmapDescriptorFactory.FromResource(2130837505),
-			BitmapDescriptorFactory.FromResource(2130837516),
-			BitmapDescriptorFactory.FromResource(2130837527),
-			BitmapDescriptorFactory.FromResource(2130837530),
-			BitmapDescriptorFactory.FromResource(2130837531),
-			BitmapDescriptorFactory.FromResource(2130837532),
-			BitmapDescriptorFactory.FromResource(2130837533),
-			BitmapDescriptorFactory.FromResource(2130837534),
-			BitmapDescriptorFactory.FromResource(2130837535),
-			BitmapDescriptorFactory.FromResource(2130837506),
-			BitmapDescriptorFactory.FromResource(2130837507),
-			BitmapDescriptorFactory.FromResource(2130837508),
-			BitmapDescriptorFactory.FromResource(2130837509),
-			BitmapDescriptorFactory.FromResource(2130837510),
-			BitmapDescriptorFactory.FromResource(2130837511),
-			BitmapDescriptorFactory.FromResource(2130837512),
-			BitmapDescriptorFactory.FromResource(2130837513),
-			BitmapDescriptorFactory.FromResource(2130837514),
-			BitmapDescriptorFactory.FromResource(2130837515),
-			BitmapDescriptorFactory.FromResource(2130837517),
-			BitmapDescriptorFactory.FromResource(2130837518),
-			BitmapDescriptorFactory.FromResource(2130837519),
-			BitmapDescriptorFactory.FromResource(2130837520),
-			BitmapDescriptorFactory.FromResource(2130837521),
-			BitmapDescriptorFactory.FromResource(2130837522),
-			BitmapDescriptorFactory.FromResource(2130837523),
-			BitmapDescriptorFactory.FromResource(2130837524),
-			BitmapDescriptorFactory.FromResource(2130837525),
-			BitmapDescriptorFactory.FromResource(2130837526),
-			BitmapDescriptorFactory.FromResource(2130837528),
-			BitmapDescriptorFactory.FromResource(2130837529),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_0),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_1),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_2),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_3),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_4),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_5),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_6),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_7),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_8),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_9),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_10),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_11),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_12),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_13),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_14),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_15),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_16),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_17),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_18),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_19),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_20),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_21),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_22),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_23),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_24),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_25),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_26),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_27),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_28),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_29),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_30),
+			BitmapDescriptorFactory.FromResource(Resource.Drawable.a_31),
 
 		};
 
