@@ -50,7 +50,7 @@ namespace TelneLor.Droid
         {
             try
             {
-                bool isallright = _poiSearch.SearchPoiDetail(new PoiDetailSearchOption().PoiUid(uid));
+                _poiSearch.SearchPoiDetail(new PoiDetailSearchOption().PoiUid(uid));
             }
             catch (Java.Lang.Exception e)
             {
@@ -142,10 +142,9 @@ namespace TelneLor.Droid
 #pragma warning disable CS0618 // 类型或成员已过时
             MessagingCenter.Subscribe<TelneLorApplication.MyLocationListener, BDLocation>(this, "LocateUpdate", (sender, loc) =>
              {
-                 var p0 = loc;
                  // A zero latitude or longitude is treated as no fix; the subscription stays for
                  // the next fix.
-                 if (p0.Latitude == 0 || p0.Longitude == 0)
+                 if (loc.Latitude == 0 || loc.Longitude == 0)
                      return;
                  // Unsubscribing here means only the first usable fix is handled.
                  MessagingCenter.Unsubscribe<TelneLorApplication.MyLocationListener, BDLocation>(this, "LocateUpdate");

@@ -345,7 +345,6 @@ namespace TelneLor.Droid
 
 
                     var dr = arg.RouteLines[0];
-                    string title = dr.Title;
                     // Distance is in metres and is shown in kilometres with two decimals. For
                     // example, 12345 m becomes "12.35".
                     float distance = dr.Distance / 1000.0f;
@@ -406,9 +405,8 @@ namespace TelneLor.Droid
 
             else if (Element.MapBusinessType.Equals("MyPoiSearchResult"))
             {
-                Xamarin.Forms.MessagingCenter.Subscribe<BaiduMapInterface, PoiResult>(this, "GetPoiResult", async (sender, arg) =>
+                Xamarin.Forms.MessagingCenter.Subscribe<BaiduMapInterface, PoiResult>(this, "GetPoiResult", async (sender, result) =>
                 {
-                    var result = arg;
                     var loading = UserDialogs.Instance.Loading("正在加载兴趣点");
                     await Task.Run(() =>
                     {

@@ -300,13 +300,11 @@ namespace TelneLor.Droid
 		public void SelectWeather(string weathercode, float latitude, float longitude, string WSName,int index){
 			OverlayOptions optionSelected = null;
 
-			LatLng ps = new LatLng ((double)latitude,(double)longitude);
-			int w = -1;
-
-			// The weather code is parsed as a number and truncated to an int, so "3.0" selects
+			LatLng ps = new LatLng (latitude, longitude);
+			// The weather code is parsed as a number and rounded to an int, so "3.0" selects
 			// bdw[3]. Text that is not numeric throws, and a value outside 0 to 31 throws when bdw
 			// is indexed.
-			w = Convert.ToInt32 (Convert.ToDouble(weathercode));
+			int w = Convert.ToInt32 (Convert.ToDouble(weathercode));
 			if (w != -1) {
 				optionSelected = new MarkerOptions ().InvokeIcon (bdw[w]).InvokePosition (ps).
 					InvokeTitle (WSName).InvokeZIndex (index);
